@@ -1,5 +1,6 @@
 [global::System.Serializable]
 public partial class Shoot : global::UnityEngine.MonoBehaviour {
+    public global::UnityEngine.GameObject Laser;
     public Shoot() {
     }
     public void Start() {
