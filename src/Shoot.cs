@@ -13,5 +13,5 @@ public partial class Shoot : global::UnityEngine.MonoBehaviour {
     /// <summary>
     /// Runs once per frame, creating one new Laser copy each frame.
     /// </summary>
-    public void Update() => global::UnityEngine.Object.Instantiate<global::UnityEngine.GameObject>(Laser);
+    public void Update() => global::UnityEngine.Object.Instantiate(Laser);
 }
